@@ -1,0 +1,8 @@
+namespace SCM.Contract.Common.AMS
+{
+    public class SaveAppointmentOrderResult
+    {
+        public string AppointmentOrderId { get; set; }
+        
+    }
+}
