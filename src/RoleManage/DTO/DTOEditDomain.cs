@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using SCM.Contract.ConvertValue.RoleManage;
 using SCM.RoleManage.DTO.Abstract;
-using SCM.Extensions.DTO.Abstract;
 
 namespace SCM.RoleManage.DTO
 {

@@ -1,6 +1,4 @@
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.DataDTO;
-using Quantum.FrameWorkCore.Tools;
 using System.ComponentModel.DataAnnotations;
 using SCM.RoleManage.DTO.Abstract;
 using SCM.RoleManage.DTO;

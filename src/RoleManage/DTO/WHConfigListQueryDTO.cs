@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using SCM.Configration.DTO.Abstract;
 using System;
 using System.Runtime.Serialization;
 

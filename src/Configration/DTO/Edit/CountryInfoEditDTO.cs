@@ -6,7 +6,6 @@ namespace SCM.Configration.DTO.Edit
 	using Quantum.FrameWorkCore.WebUI.AttributeTool;
 	using Quantum.FrameWorkCore.WebUI.UDF;
 	using SCM.Contract.ConvertValue.Configration;
-	using static SCM.Configration.DTO.DefaultConvertValue;
 	using static Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute;
 
 	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Quantum.FrameWorkCore.Contract;
 
 namespace SCM.Configration.DTO.Enum
 {

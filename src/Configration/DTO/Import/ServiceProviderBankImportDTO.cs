@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.ModelDTO;
 using SCM.Contract.ConvertValue.Configration;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Quantum.Framework.Infrastructure.Expression;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.Framework.Core.StandardLib.WebUI;
 using SCM.Contract.ConvertValue;

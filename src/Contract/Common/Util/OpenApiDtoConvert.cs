@@ -82,7 +82,7 @@ namespace SCM.Contract.Common.Util
                 {
                     // A property with a different type on the other side is skipped silently,
                     // leaving the target default.
-                    if (attribute.NodeType == MapType.Property) //单对象映射
+                    if (attribute.NodeType == MapType.Normal) //单对象映射
                     {
                         if (outPropertys.Exists(a => a.Name == attribute.To))
                         {
@@ -144,7 +144,7 @@ namespace SCM.Contract.Common.Util
                 var attribute = Attribute.GetCustomAttribute(destProp, typeof(NameMapAttribute)) as NameMapAttribute;
                 if (attribute != null)
                 {
-                    if (attribute.NodeType == MapType.Property)  //单对象映射
+                    if (attribute.NodeType == MapType.Normal)  //单对象映射
                     {
                         if (inPropertys.Exists(a => a.Name == attribute.To))
                         {

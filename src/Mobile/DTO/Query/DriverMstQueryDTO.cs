@@ -8,7 +8,6 @@ using Quantum.Framework.Core.StandardLib.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Contract.ConvertValue.Mobile;
 using SCM.Contract.ConvertValue.RoleManage;
-using SCM.Mobile.DTO.Configration;
 using SCM.Mobile.Model.Models;
 using Quantum.Framework.Core.StandardLib.WebUI;
 

@@ -3,11 +3,9 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.Smart;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Contract.ConvertValue.Mobile;
-using SCM.Mobile.DTO.Configration;
 using SCM.Mobile.Model.Models;
 using Quantum.Framework.Core.StandardLib.WebUI;
 

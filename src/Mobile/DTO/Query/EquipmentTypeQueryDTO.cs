@@ -7,7 +7,6 @@ using Quantum.FrameWorkCore.WebUI.UDF;
 using SCM.Contract.ConvertValue.Cloud;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Contract.ConvertValue.Mobile;
-using SCM.Mobile.DTO.Configration;
 using SCM.Mobile.Model.Models;
 using Quantum.Framework.Core.StandardLib.WebUI;
 

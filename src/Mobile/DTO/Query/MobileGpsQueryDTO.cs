@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.Configration;
-using Quantum.FrameWorkCore.WebUI.DTO;
 using Quantum.Framework.Core.StandardLib.WebUI;
 using SCM.Contract.ConvertValue;
 using SCM.Contract.ConvertValue.Mobile;

@@ -1,6 +1,5 @@
 using Quantum.Framework.Core.StandardLib.WebUI;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.DTO;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Contract.ConvertValue.Mobile;

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.SEModelAttribute;
 using Quantum.Framework.Core.StandardLib.WebUI;
 using SCM.Contract.ConvertValue.Cloud;
 using SCM.Contract.ConvertValue.Configration;

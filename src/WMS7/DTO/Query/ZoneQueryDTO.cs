@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using Quantum.Framework.Core.StandardLib.WebUI;
-using Quantum.Framework.Core.StandardLib.WebUI.JqGridSupport;
-using Quantum.Framework.Core.StandardLib.WebUI.RowButtonSupport;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using SCM.Contract.ConvertValue.Configration;

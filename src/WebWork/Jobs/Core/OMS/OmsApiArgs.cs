@@ -1,9 +1,5 @@
 using Newtonsoft.Json;
-using Quantum.FrameWorkCore.CommCore.WebHelper;
-using SCM.WebWork.Jobs.Core.Logger;
 using System;
-using Quantum.FrameWorkCore.WebUI.JsonHelper;
-using Quantum.FrameWorkCore.CommCore.DataConvert;
 
 namespace SCM.WebWork.Jobs.Core.OMS
 {

@@ -5,7 +5,6 @@ using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.WMS7;
 using SCM.Contract.ConvertValue.Configration;
-using SCM.Contract.ConvertValue.OMS;
 
 namespace SCM.WMS7.DTO.Query
 {
@@ -13,7 +12,7 @@ namespace SCM.WMS7.DTO.Query
     /// SKU
     /// <para/>表  名:SKU
     /// </summary>
-    public class SkuQueryDTO1 : UdfDTO
+    public class SkuQueryDTO : UdfDTO
 {
         /// <summary>
 		/// SKU

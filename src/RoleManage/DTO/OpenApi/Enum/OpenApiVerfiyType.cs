@@ -1,0 +1,6 @@
+namespace SCM.RoleManage.DTO.OpenApi.Enum
+{
+    public enum OpenApiVerfiyType
+    {
+    }
+}

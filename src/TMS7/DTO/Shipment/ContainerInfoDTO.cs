@@ -1,0 +1,6 @@
+namespace SCM.TMS7.DTO.Shipment
+{
+    public class ContainerInfoDTO
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SCM.WMS7.DTO.Edit
+{
+    public class OwnerAlrSettingEditDTO
+    {
+    }
+}

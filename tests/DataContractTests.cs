@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using SCM.WebWork.Jobs.UserJob.SolnoRen.DTO;
+using SCM.WMS7.DTO.Query;
+using Xunit;
+
+namespace SCM.Tests
+{
+    // J1: data contracts.
+    public class DataContractTests
+    {
+        [Fact]
+        public void ReceiptOrderRoundTripsThroughNewtonsoftWithDatesInTheConverterFormat()
+        {
+            var order = new ReceiptOrderDTO
+            {
+                ReceiptDetailList = new List<SaveReceiptDetailDTO>
+                {
+                    new SaveReceiptDetailDTO { ReceiptId = "R1", LineId = 2, ProduceDate = new DateTime(2024, 2, 29, 13, 5, 9) }
+                }
+            };
+
+            var json = JsonConvert.SerializeObject(order);
+            var line = (JObject)JObject.Parse(json)["ReceiptDetailList"][0];
+            Assert.Equal("2024-02-29 13:05:09", (string)line["ProduceDate"]);
+
+            var back = JsonConvert.DeserializeObject<ReceiptOrderDTO>(json).ReceiptDetailList[0];
+            Assert.Equal("R1", back.ReceiptId);
+            Assert.Equal(new DateTime(2024, 2, 29, 13, 5, 9), back.ProduceDate);
+        }
+
+        [Fact]
+        public void ComputedKeysJoinTheirPartsWithTheSeparator()
+        {
+            Assert.Equal("O1|^|S1", new SkuQueryDTO { OWNER_ID = "O1", SKU_ID = "S1" }.OWNER_SKU_ID);
+            Assert.Equal("SR01|^|3", new SerialRuleDetailQueryDTO { SERIAL_RULE_ID = "SR01", LINE_ID = 3 }.KEY_SERIAL_RULE_ID);
+        }
+    }
+}
