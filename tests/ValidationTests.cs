@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
 using Quantum.Framework;
-using Quantum.FrameWorkCore.Cache;
-using Quantum.FrameWorkCore.CommonModels;
 using Quantum.FrameWorkCore.ExceptionEx;
-using Quantum.FrameWorkCore.UserSession;
 using SCM.Contract.Common.Util.Validation;
 using SCM.Contract.Common.Util.Validation.Extensions;
 using Xunit;
@@ -98,7 +95,7 @@ namespace SCM.Tests
         [Fact]
         public void DuplicatesAreNarrowedByTheGivenDomainThenTheUsersThenPublic()
         {
-            LogIn("MINE");
+            Session.LogIn("MINE");
             var validation = Owners(Owner("G-PUB", "PUBLIC"), Owner("G-MINE", "MINE"), Owner("G-GIVEN", "GIVEN"));
 
             Assert.Equal("G-GIVEN", validation.Validate<OwnerRow>(new OwnerValidationParam { IdValue = "O1", DomainValue = "GIVEN" }).GidValue);
@@ -106,14 +103,14 @@ namespace SCM.Tests
             Assert.Equal("G-MINE", byUser.GidValue);
             Assert.Equal("Owner G-MINE", byUser.NameValue);
 
-            LogIn("ELSEWHERE");
+            Session.LogIn("ELSEWHERE");
             Assert.Equal("G-PUB", validation.Validate<OwnerRow>(new OwnerValidationParam { IdValue = "O1", DomainValue = "OTHER" }).GidValue);
         }
 
         [Fact]
         public void DuplicatesThatNoDomainNarrowsListTheirGids()
         {
-            LogIn("MINE");
+            Session.LogIn("MINE");
             var result = Owners(Owner("G1", "D1"), Owner("G2", "D2")).Validate<OwnerRow>(new OwnerValidationParam { IdValue = "O1" });
 
             Assert.False(result.Success);
@@ -192,11 +189,6 @@ namespace SCM.Tests
 
             Assert.Equal("G1", argument.OwnerGID);
             Assert.Equal("O1", argument.OwnerID);
-        }
-
-        private static void LogIn(string domain)
-        {
-            SessionEx.NewInstanceEachCall.SetSession(UserContext.LoginUserKey, new DTO_LOGIN_USER_INFO { TTID = "T1", UserID = "U1", DomainName = domain });
         }
     }
 }
