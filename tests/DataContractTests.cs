@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SCM.WebWork.Jobs.UserJob.SolnoRen.DTO;
@@ -29,6 +32,43 @@ namespace SCM.Tests
             var back = JsonConvert.DeserializeObject<ReceiptOrderDTO>(json).ReceiptDetailList[0];
             Assert.Equal("R1", back.ReceiptId);
             Assert.Equal(new DateTime(2024, 2, 29, 13, 5, 9), back.ProduceDate);
+        }
+
+        [Fact]
+        public void EveryDtoIsCreatedAndRoundTripsThroughTheSerializersItsAttributesName()
+        {
+            var failures = new List<string>();
+            var dtos = typeof(SkuQueryDTO).Assembly.GetTypes()
+                .Where(t => t.IsClass && t.IsPublic && !t.IsAbstract && !t.IsGenericTypeDefinition && t.GetConstructor(Type.EmptyTypes) != null);
+            foreach (var type in dtos)
+            {
+                var members = type.GetProperties().SelectMany(p => p.GetCustomAttributes(true)).Select(a => a.GetType()).ToList();
+                try
+                {
+                    var dto = Activator.CreateInstance(type);
+                    if (type.IsDefined(typeof(DataContractAttribute), false))
+                    {
+                        var serializer = new DataContractSerializer(type);
+                        using var stream = new MemoryStream();
+                        serializer.WriteObject(stream, dto);
+                        stream.Position = 0;
+                        serializer.ReadObject(stream);
+                    }
+                    if (members.Contains(typeof(JsonPropertyAttribute)) || members.Contains(typeof(JsonConverterAttribute)))
+                    {
+                        JsonConvert.DeserializeObject(JsonConvert.SerializeObject(dto), type);
+                    }
+                    if (members.Contains(typeof(System.Text.Json.Serialization.JsonPropertyNameAttribute)))
+                    {
+                        System.Text.Json.JsonSerializer.Deserialize(System.Text.Json.JsonSerializer.Serialize(dto, type), type);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    failures.Add(type.FullName + ": " + ex.Message);
+                }
+            }
+            Assert.Empty(failures);
         }
 
         [Fact]

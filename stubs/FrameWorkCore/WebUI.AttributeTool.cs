@@ -165,8 +165,5 @@ namespace Quantum.FrameWorkCore.WebUI.AttributeTool
     [AttributeUsage(AttributeTargets.Property)]
     public class PrimaryKeyAttribute : Attribute { }
 
-    public interface IErrorMsg
-    {
-        string ERROR_MSG { get; set; }
-    }
+    public interface IErrorMsg { }
 }

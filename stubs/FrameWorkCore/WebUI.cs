@@ -1,6 +1,7 @@
 // Stand-in for the vendor framework Quantum.* (no registry serves it): the localisation lookup C.R and the
 // UDF base types of Quantum.FrameWorkCore.WebUI.
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 
 namespace Quantum.FrameWorkCore.WebUI
 {
@@ -18,6 +19,10 @@ namespace Quantum.FrameWorkCore.WebUI
 
 namespace Quantum.FrameWorkCore.WebUI.UDF
 {
+    /// <summary>
+    /// Base of the DTOs that carry user-defined fields; a data contract, as the DTOs deriving from it are.
+    /// </summary>
+    [DataContract]
     public class UdfDTO
     {
         public List<UdfDisplaySubModule> ListSubModules { get; set; }
