@@ -5,6 +5,9 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using SCM.Cloud.DTO.CommonData;
+using SCM.Contract.Common.AMS;
+using SCM.Contract.Common.Oms;
 using SCM.WebWork.Jobs.UserJob.SolnoRen.DTO;
 using SCM.WMS7.DTO.Query;
 using Xunit;
@@ -69,6 +72,24 @@ namespace SCM.Tests
                 }
             }
             Assert.Empty(failures);
+        }
+
+        private static T DataContractRoundTrip<T>(T dto)
+        {
+            var serializer = new DataContractSerializer(typeof(T));
+            using var stream = new MemoryStream();
+            serializer.WriteObject(stream, dto);
+            stream.Position = 0;
+            return (T)serializer.ReadObject(stream);
+        }
+
+        [Fact]
+        public void FieldsTheServicesSendSurviveTheirSerializer()
+        {
+            Assert.Equal("https://reports.local/r1", DataContractRoundTrip(new ReportViewEditDTO { LINK_URL = "https://reports.local/r1" }).LINK_URL);
+            Assert.Equal("Y", DataContractRoundTrip(new RetrospectCodeDto { RcUdf1 = "Y" }).RcUdf1);
+            Assert.Equal(new DateTime(2024, 3, 1), DataContractRoundTrip(new LotTemplateDetailQueryDTO { CREATED_DATE = new DateTime(2024, 3, 1) }).CREATED_DATE);
+            Assert.Equal("1 Dock Road", System.Text.Json.JsonSerializer.Deserialize<AppointmetOrderDto>("{\"Address\":\"1 Dock Road\"}").Address);
         }
 
         [Fact]

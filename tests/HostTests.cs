@@ -51,7 +51,7 @@ namespace SCM.Tests
         [Fact]
         public async Task TheMemoryMonitorWritesAJsonReport()
         {
-            var (status, body) = await Monitor(new MemoryMonitorOptions());
+            var (status, body) = await Monitor(new MemoryMonitorOptions { AuthorizationKey = "s3cret" }, "?key=s3cret");
 
             Assert.Equal(200, status);
             var report = JsonDocument.Parse(body).RootElement;
@@ -70,6 +70,10 @@ namespace SCM.Tests
             Assert.Equal((401, "Unauthorized"), await Monitor(options));
             Assert.Equal((401, "Unauthorized"), await Monitor(options, "?key=wrong"));
             Assert.Equal(200, (await Monitor(options, "?key=s3cret")).Status);
+
+            // By default a key is required, and none is built in.
+            Assert.Equal((401, "Unauthorized"), await Monitor(new MemoryMonitorOptions()));
+            Assert.Equal((401, "Unauthorized"), await Monitor(new MemoryMonitorOptions(), "?key=admin"));
         }
     }
 }

@@ -296,6 +296,7 @@ namespace SCM.Contract.Common
         /// <summary>
         /// 完整地址
         /// </summary>
+        [NotImport]
         public string DEST_ADDRESS { get; set; }
 
         /// <summary>

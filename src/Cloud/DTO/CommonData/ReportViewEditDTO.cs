@@ -140,6 +140,7 @@ namespace SCM.Cloud.DTO.CommonData
         /// <summary>
         /// 外部链接
         /// </summary>
+        [DataMember]
         [Required]
         [DTOEdit("基础信息", CType = ControlType.Link)]
         public string LINK_URL { get; set; }

@@ -408,12 +408,10 @@ namespace SCM.Contract.Common.AMS
         [DataMember]
         public string LocationName { get; set; }
         /// <summary>
-        /// The setter is internal, so code outside this assembly cannot assign it. By default
-        /// neither Newtonsoft.Json nor System.Text.Json sets a property with a non-public setter,
-        /// so a JSON value for Address is dropped on deserialization.
+        /// Address of the appointment, read from the posted order like the other fields.
         /// </summary>
         [DataMember]
-        public string Address { get; internal set; }
+        public string Address { get; set; }
         /// <summary>
         /// City, county and province codes are separate strings, and nothing here checks that they
         /// agree.

@@ -5,8 +5,7 @@ using System.Runtime.Serialization;
 namespace SCM.Contract.Common.Oms
 {
     /// <summary>
-    /// Traceability code record. RetrospectUniqueId is required. Members without DataMember are
-    /// skipped by DataContract serialization.
+    /// Traceability code record. RetrospectUniqueId is required.
     /// </summary>
     [DataContract]
     public class RetrospectCodeDto
@@ -480,6 +479,7 @@ namespace SCM.Contract.Common.Oms
         /// <summary>
         /// 冻结状态
         /// </summary>
+        [DataMember]
         public string RcUdf1 { get; set; }
         /// <summary>
         /// 自定义2

@@ -17,6 +17,7 @@ namespace SCM.Message.DTO.AsyncJob
         private readonly string _asyncJobId;
         private readonly AcyncJobExportProgressDTO _acyncJobState;
         private CancellationTokenSource _cancellationTokenSource;
+        private readonly object _stateLock = new object();
 
         /// <summary>
         /// Nothing is written to the cache until the first state change.
@@ -40,11 +41,14 @@ namespace SCM.Message.DTO.AsyncJob
         /// </summary>
         private void SaveState(int progress, ExportProgressState state, string message)
         {
-            _acyncJobState.Progress = progress;
-            _acyncJobState.ProgressState = state;
-            _acyncJobState.LastActiveTime = DateTime.Now;
-            _acyncJobState.Message = message;
-            Persist();
+            lock (_stateLock)
+            {
+                _acyncJobState.Progress = progress;
+                _acyncJobState.ProgressState = state;
+                _acyncJobState.LastActiveTime = DateTime.Now;
+                _acyncJobState.Message = message;
+                Persist();
+            }
         }
 
         private void Persist()
@@ -93,11 +97,14 @@ namespace SCM.Message.DTO.AsyncJob
                     await Task.Delay(30000);
                     // The loop checks the state after each delay, so the heartbeat can lag a
                     // Complete or Fail by up to 30 seconds, but it never overwrites them because
-                    // it only persists while Executing.
-                    _acyncJobState.LastActiveTime = DateTime.Now;
-                    if (_acyncJobState.ProgressState == ExportProgressState.Executing)
+                    // it only persists while Executing, under the same lock as every state change.
+                    lock (_stateLock)
                     {
-                        Persist();
+                        _acyncJobState.LastActiveTime = DateTime.Now;
+                        if (_acyncJobState.ProgressState == ExportProgressState.Executing)
+                        {
+                            Persist();
+                        }
                     }
                 }
                 while (!_cancellationTokenSource.IsCancellationRequested

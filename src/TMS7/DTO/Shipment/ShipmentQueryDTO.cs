@@ -1811,7 +1811,7 @@ namespace SCM.TMS7.DTO.Shipment
         /// 自定义时间类型字段D75
         /// </summary>
         [DataMember]
-        [DTOQuery(IsDisplay = false, SortID = 277)]
+        [DTOQuery(IsDisplay = false, SortID = 277.5d)]
         public DateTime? SHIPMENT_CUSTOM_D75 { get; set; }
 
         /// <summary>

@@ -182,6 +182,7 @@ namespace SCM.WMS7.DTO.Query
         /// <summary>
         /// Gets or sets the CREATED_DATE.
         /// </summary>
+        [DataMember]
         public DateTime? CREATED_DATE { get; set; }
 
         /// <summary>

@@ -92,7 +92,7 @@ namespace SCM.Contract.Common.Util.Monitor
 
         private object GetProcessMemoryInfo()
         {
-            var currentProcess = Process.GetCurrentProcess();
+            using var currentProcess = Process.GetCurrentProcess();
             return new
             {
                 WorkingSet64 = currentProcess.WorkingSet64,
@@ -284,8 +284,8 @@ namespace SCM.Contract.Common.Util.Monitor
 
     public class MemoryMonitorOptions
     {
-        public bool RequireAuthorization { get; set; } = false;
-        public string AuthorizationKey { get; set; } = "admin";
+        public bool RequireAuthorization { get; set; } = true;
+        public string AuthorizationKey { get; set; }
         public string Path { get; set; } = "/api/system/memory";
     }
 }
