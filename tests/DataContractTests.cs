@@ -51,11 +51,7 @@ namespace SCM.Tests
                     var dto = Activator.CreateInstance(type);
                     if (type.IsDefined(typeof(DataContractAttribute), false))
                     {
-                        var serializer = new DataContractSerializer(type);
-                        using var stream = new MemoryStream();
-                        serializer.WriteObject(stream, dto);
-                        stream.Position = 0;
-                        serializer.ReadObject(stream);
+                        DataContractRoundTrip(dto);
                     }
                     if (members.Contains(typeof(JsonPropertyAttribute)) || members.Contains(typeof(JsonConverterAttribute)))
                     {
@@ -76,7 +72,7 @@ namespace SCM.Tests
 
         private static T DataContractRoundTrip<T>(T dto)
         {
-            var serializer = new DataContractSerializer(typeof(T));
+            var serializer = new DataContractSerializer(dto.GetType());
             using var stream = new MemoryStream();
             serializer.WriteObject(stream, dto);
             stream.Position = 0;
