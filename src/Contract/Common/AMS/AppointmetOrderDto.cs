@@ -408,7 +408,7 @@ namespace SCM.Contract.Common.AMS
         [DataMember]
         public string LocationName { get; set; }
         /// <summary>
-        /// Address of the appointment, read from the posted order like the other fields.
+        /// Address of the appointment.
         /// </summary>
         [DataMember]
         public string Address { get; set; }
