@@ -26,7 +26,7 @@ namespace SCM.Contract.Common.Util.Monitor
 
         public async Task InvokeAsync(HttpContext context)
         {
-            // verif cheie doar dacă e setată
+            // verif cheie doar dacă e cerută
             if (_options.RequireAuthorization)
             {
                 var key = (string)context.Request.Query["key"];
