@@ -22,10 +22,10 @@ namespace SCM.Contract.Common.Util
 
             // Only the first property of each type is read; it decides both the early exit and the
             // direction.
-            var outProperties = typeof(Tout).GetProperties().FirstOrDefault();
-            var inProperties = typeof(Tin).GetProperties().FirstOrDefault();
+            var firstOutProperty = typeof(Tout).GetProperties().FirstOrDefault();
+            var firstInProperty = typeof(Tin).GetProperties().FirstOrDefault();
 
-            if (outProperties == null && inProperties == null)
+            if (firstOutProperty == null && firstInProperty == null)
             {
                 return null;
             }
@@ -45,7 +45,7 @@ namespace SCM.Contract.Common.Util
             }
             else
             {
-                attribute = Attribute.GetCustomAttribute(inProperties, typeof(NameMapAttribute)) as NameMapAttribute;
+                attribute = Attribute.GetCustomAttribute(firstInProperty, typeof(NameMapAttribute)) as NameMapAttribute;
             }
 
             if (attribute != null)
@@ -66,10 +66,9 @@ namespace SCM.Contract.Common.Util
         /// </summary>
         public Tout ToCSharpStyle(Tin source)
         {
-            Tin src = source;
             if (typeof(Tin).IsGenericType)
             {
-                return GenericInvoke(source, src, "ToCSharpStyle");
+                return GenericInvoke(source, "ToCSharpStyle");
             }
 
             ParameterExpression p = Expression.Parameter(typeof(Tin), "src");
@@ -86,11 +85,11 @@ namespace SCM.Contract.Common.Util
                     {
                         if (outPropertys.Exists(a => a.Name == attribute.To))
                         {
-                            var menExpPro = Expression.Property(p, typeof(Tin).GetProperty(inProp.Name));
+                            var inPropExp = Expression.Property(p, typeof(Tin).GetProperty(inProp.Name));
                             var outProp = outPropertys.FirstOrDefault(a => a.Name == attribute.To);
-                            if (menExpPro.Type == outProp.PropertyType) //类型相同则可以映射
+                            if (inPropExp.Type == outProp.PropertyType) //类型相同则可以映射
                             {
-                                var memberBinding = Expression.Bind(outProp, menExpPro);
+                                var memberBinding = Expression.Bind(outProp, inPropExp);
                                 memberBindings.Add(memberBinding);
                             }
                         }
@@ -105,13 +104,13 @@ namespace SCM.Contract.Common.Util
                             Type outType = attribute.ListType;
                             // destObj only supplies the type argument; its values are never read.
                             var destObj = Expression.Lambda(Expression.New(outType)).Compile().DynamicInvoke();
-                            var outPropertyObj = typeof(Tin).GetProperty(inProp.Name).GetValue(src, null);
-                            if (outPropertyObj != null && outPropertyObj is IEnumerable<Object>)
+                            var inPropertyObj = typeof(Tin).GetProperty(inProp.Name).GetValue(source, null);
+                            if (inPropertyObj != null && inPropertyObj is IEnumerable<Object>)
                             {
                                 // Each element is converted recursively and the finished list is
                                 // bound as a constant, so the compiled lambda holds that exact
                                 // list.
-                                var listEx = this.GetType().GetMethod("GetSubTypeItem").MakeGenericMethod(inType, outType).Invoke(this, new object[] { outPropertyObj, destObj, "ToCSharpStyle" }) as ConstantExpression;
+                                var listEx = this.GetType().GetMethod("GetSubTypeItem").MakeGenericMethod(inType, outType).Invoke(this, new object[] { inPropertyObj, destObj, "ToCSharpStyle" }) as ConstantExpression;
                                 var memberBinding = Expression.Bind(outPropertys.FirstOrDefault(a => a.Name == inProp.Name), listEx);
                                 memberBindings.Add(memberBinding);
                             }
@@ -120,7 +119,7 @@ namespace SCM.Contract.Common.Util
                 }
             }
             // Properties with no binding keep the defaults of the new target object.
-            return Expression.Lambda<Func<Tin, Tout>>(Expression.MemberInit(Expression.New(typeof(Tout)), memberBindings.ToArray()), p).Compile().Invoke(src);
+            return Expression.Lambda<Func<Tin, Tout>>(Expression.MemberInit(Expression.New(typeof(Tout)), memberBindings.ToArray()), p).Compile().Invoke(source);
 
         }
 
@@ -130,10 +129,9 @@ namespace SCM.Contract.Common.Util
         /// </summary>
         public Tout ToLowerCamelStyle(Tin source)
         {
-            Tin src = source;
             if (typeof(Tin).IsGenericType)
             {
-                return GenericInvoke(source, src, "ToLowerCamelStyle");
+                return GenericInvoke(source, "ToLowerCamelStyle");
             }
 
             ParameterExpression p = Expression.Parameter(typeof(Tin), "src");
@@ -148,11 +146,11 @@ namespace SCM.Contract.Common.Util
                     {
                         if (inPropertys.Exists(a => a.Name == attribute.To))
                         {
-                            var menExpPro = Expression.Property(p, typeof(Tin).GetProperty(attribute.To));
+                            var inPropExp = Expression.Property(p, typeof(Tin).GetProperty(attribute.To));
 
-                            if (menExpPro.Type == destProp.PropertyType)  //类型相同则可以映射
+                            if (inPropExp.Type == destProp.PropertyType)  //类型相同则可以映射
                             {
-                                var memberBinding = Expression.Bind(destProp, menExpPro);
+                                var memberBinding = Expression.Bind(destProp, inPropExp);
                                 memberBindings.Add(memberBinding);
                             }
                         }
@@ -164,10 +162,10 @@ namespace SCM.Contract.Common.Util
                             Type inType = attribute.ListType;
                             Type outType = destProp.PropertyType.GetGenericArguments()[0];
                             var destObj = Expression.Lambda(Expression.New(outType)).Compile().DynamicInvoke();
-                            var outPropertyObj = typeof(Tin).GetProperty(destProp.Name).GetValue(src, null);
-                            if (outPropertyObj != null && outPropertyObj is IEnumerable<Object>)
+                            var inPropertyObj = typeof(Tin).GetProperty(destProp.Name).GetValue(source, null);
+                            if (inPropertyObj != null && inPropertyObj is IEnumerable<Object>)
                             {
-                                var listEx = this.GetType().GetMethod("GetSubTypeItem").MakeGenericMethod(inType, outType).Invoke(this, new object[] { outPropertyObj, destObj, "ToLowerCamelStyle" }) as ConstantExpression;
+                                var listEx = this.GetType().GetMethod("GetSubTypeItem").MakeGenericMethod(inType, outType).Invoke(this, new object[] { inPropertyObj, destObj, "ToLowerCamelStyle" }) as ConstantExpression;
                                 var memberBinding = Expression.Bind(destProp, listEx);
                                 memberBindings.Add(memberBinding);
                             }
@@ -175,27 +173,27 @@ namespace SCM.Contract.Common.Util
                     }
                 }
             }
-            return Expression.Lambda<Func<Tin, Tout>>(Expression.MemberInit(Expression.New(typeof(Tout)), memberBindings.ToArray()), p).Compile().Invoke(src);
+            return Expression.Lambda<Func<Tin, Tout>>(Expression.MemberInit(Expression.New(typeof(Tout)), memberBindings.ToArray()), p).Compile().Invoke(source);
         }
 
         /// <summary>
         /// Converts a List by copying its elements into a plain List of the element type, then
         /// mapping each one.
         /// </summary>
-        private Tout GenericInvoke(Tin source, Tin src, string type)
+        private Tout GenericInvoke(Tin source, string type)
         {
             Type inType = typeof(Tin).GenericTypeArguments[0];
             Type outType = typeof(Tout).GenericTypeArguments[0];
 
             var destObj = Expression.Lambda(Expression.New(outType)).Compile().DynamicInvoke();
-            var inPropertyObj = GetActualList(source, src, inType);
+            var inPropertyObj = GetActualList(source, inType);
 
             ConstantExpression listEx = this.GetType()
                 .GetMethod("GetSubTypeItem").MakeGenericMethod(inType, outType).Invoke(this, new object[] { inPropertyObj, destObj, type }) as ConstantExpression;
             return listEx.Value as Tout;
         }
 
-        private static object GetActualList(Tin source, Tin src, Type inType)
+        private static object GetActualList(Tin source, Type inType)
         {
             Type conditionListType = typeof(List<>).MakeGenericType(new Type[] { inType });
             object conditionList = Activator.CreateInstance(conditionListType);
@@ -203,7 +201,7 @@ namespace SCM.Contract.Common.Util
             var count = (int)typeof(Tin).GetProperty("Count").GetValue(source, null);
             for (int i = 0; i < count; i++)
             {
-                var val = typeof(Tin).GetProperty("Item").GetValue(src, new object[] { i });
+                var val = typeof(Tin).GetProperty("Item").GetValue(source, new object[] { i });
                 conditionListType.GetMethod("Add").Invoke(conditionList, new object[] { val });
             }
             return conditionList;
