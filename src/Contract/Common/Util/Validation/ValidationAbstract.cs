@@ -54,13 +54,12 @@ namespace SCM.Contract.Common.Util.Validation
         /// </summary>
         public virtual (T, string) GetFirstWithDomain<T>(List<T> source, string domainValue, ValidationParam param)
         {
-            var domainValueTem = domainValue;
             var domainName = param.DomainFieldName;
             var gidFieldName = param.GidFieldName;
 
             var parameterA = Expression.Parameter(typeof(T), "a");
             var leftExp = Expression.Property(parameterA, typeof(T).GetProperty(domainName));
-            var constantExpression = Expression.Constant(domainValueTem);
+            var constantExpression = Expression.Constant(domainValue);
             var domainCalulateExp = Expression.Lambda<Func<T, bool>>(Expression.Equal(leftExp, constantExpression), parameterA).Compile();
             // Takes the first match, so several rows in one domain still resolve to whichever
             // comes first in the list.
@@ -82,7 +81,6 @@ namespace SCM.Contract.Common.Util.Validation
         /// <returns></returns>
         public virtual List<T> GetModelByIDWithParamList<T>(List<T> source, ValidationParam param, bool isGid = false)
         {
-            var resultList = new List<T>();
             var parameterA = Expression.Parameter(typeof(T), "a");
             var rightValue = Expression.Constant(param.IdValue);
 
@@ -94,13 +92,11 @@ namespace SCM.Contract.Common.Util.Validation
             // Expression.Equal on strings is an exact, case-sensitive comparison.
             var nameExp = Expression.Lambda<Func<T, bool>>(Expression.Equal(leftExp, rightValue), parameterA).Compile();
 
-            resultList = source.Where(nameExp).ToList();
-            return resultList;
+            return source.Where(nameExp).ToList();
         }
 
         private List<T> GetModelBySpGid<T>(List<T> source, ValidationParam param)
         {
-            var resultList = new List<T>();
             var parameterA = Expression.Parameter(typeof(T), "a");
             var rightValue = Expression.Constant(param.ServiceProviderGid);
 
@@ -108,8 +104,7 @@ namespace SCM.Contract.Common.Util.Validation
 
             var nameExp = Expression.Lambda<Func<T, bool>>(Expression.Equal(leftExp, rightValue), parameterA).Compile();
 
-            resultList = source.Where(nameExp).ToList();
-            return resultList;
+            return source.Where(nameExp).ToList();
         }
 
         /// <summary>
@@ -117,7 +112,6 @@ namespace SCM.Contract.Common.Util.Validation
         /// </summary>
         public virtual List<T> GetModelByIDAndDomainWithParamList<T>(List<T> source, ValidationParam param)
         {
-            var resultList = new List<T>();
             var parameterA = Expression.Parameter(typeof(T), "a");
             var idRightValue = Expression.Constant(param.IdValue);
 
@@ -135,8 +129,7 @@ namespace SCM.Contract.Common.Util.Validation
 
             // public的
             var exp = Expression.Lambda<Func<T, bool>>(Expression.AndAlso(idExp, finalDomainExp), parameterA).Compile();
-            resultList = source.Where(exp).ToList();
-            return resultList;
+            return source.Where(exp).ToList();
         }
 
 
@@ -181,7 +174,7 @@ namespace SCM.Contract.Common.Util.Validation
                 {
                     // The domain-based choice also builds a fresh result, so RepeatList stays
                     // unset on that path.
-                    result = GetResultWithMulit(param, list);
+                    result = GetResultWithMulti(param, list);
                 }
 
             }
@@ -190,10 +183,10 @@ namespace SCM.Contract.Common.Util.Validation
             {
                 result.Success = true;
                 // Key, record, code and name all come from the single match.
-                result.GidValue = GetGidValue(param, list, FieldTypeEnum.gid);
+                result.GidValue = GetFieldValue(param, list, FieldTypeEnum.gid);
                 result.ResultDto = list.First();
-                result.IdValue = GetGidValue(param, list, FieldTypeEnum.id);
-                result.NameValue = GetGidValue(param, list, FieldTypeEnum.name);
+                result.IdValue = GetFieldValue(param, list, FieldTypeEnum.id);
+                result.NameValue = GetFieldValue(param, list, FieldTypeEnum.name);
             }
 
             // The param is attached on every path, so callers can trace which input failed.
@@ -202,9 +195,9 @@ namespace SCM.Contract.Common.Util.Validation
         }
 
 
-        private ValidationResult<T> GetResultWithMulit<T>(ValidationParam param, List<T> list)
+        private ValidationResult<T> GetResultWithMulti<T>(ValidationParam param, List<T> list)
         {
-            string pulicDomainName = "PUBLIC";
+            string publicDomainName = "PUBLIC";
 
             // Needs a logged-in user; without one this throws before any narrowing.
             var myDomain = UserContext.GetLoginUser().DomainName;
@@ -221,15 +214,15 @@ namespace SCM.Contract.Common.Util.Validation
 
             if (resultTuple.Item1 == null)
             {
-                resultTuple = GetFirstWithDomain(list, pulicDomainName, param);
+                resultTuple = GetFirstWithDomain(list, publicDomainName, param);
             }
 
             // 还是定位不了
             if (resultTuple.Item1 == null)
             {
-                var repeateGids = GetRepeatGids(list, param.GidFieldName);
+                var repeatGids = GetRepeatGids(list, param.GidFieldName);
                 result.ErrorCode = ValidationResultErrorCode.Multi;
-                result.ErrorMsg = $"根据条件匹配到多条重复数据，可以尝试直接指定GID【{repeateGids}】";
+                result.ErrorMsg = $"根据条件匹配到多条重复数据，可以尝试直接指定GID【{repeatGids}】";
             }
             else
             {
@@ -266,15 +259,13 @@ namespace SCM.Contract.Common.Util.Validation
 
         private List<T> GetList<T>(ValidationParam param)
         {
-            var list = new List<T>();
-
             // Filtering happens after the lookup, so a carrier with no matching rows gives
             // NotFound rather than Multi.
-            list = param.DbModelList == null
+            var list = param.DbModelList == null
                 ? GetModelByID<T>(param.IdValue)
                 : GetModelByIDWithParamList(param.DbModelList as List<T>, param);
 
-            if (NeedServiceProviderFilter(param) && ParamHaveServiveProviderInfo(param))
+            if (NeedServiceProviderFilter(param) && ParamHaveServiceProviderInfo(param))
             {
                 list = GetModelBySpGid(list, param);
             }
@@ -282,7 +273,7 @@ namespace SCM.Contract.Common.Util.Validation
             return list;
         }
 
-        private bool ParamHaveServiveProviderInfo(ValidationParam param)
+        private bool ParamHaveServiceProviderInfo(ValidationParam param)
         {
             // Rule "2" turns on carrier filtering; any other value leaves every carrier's records
             // in.
@@ -293,21 +284,15 @@ namespace SCM.Contract.Common.Util.Validation
 
         private bool NeedServiceProviderFilter(ValidationParam param)
         {
-            bool result;
             switch (param)
             {
                 case TruckValidationParam v:
-                    result = true;
-                    break;
+                    return true;
                 case DriverValidationParam v:
-                    result = true;
-                    break;
+                    return true;
                 default:
-                    result = false;
-                    break;
+                    return false;
             }
-
-            return result;
         }
 
         /// <summary>
@@ -317,10 +302,10 @@ namespace SCM.Contract.Common.Util.Validation
         /// <param name="list"></param>
         /// <param name="param"></param>
         /// <returns></returns>
-        private string GetGidValue<T>(ValidationParam param, List<T> list, FieldTypeEnum fieldType)
+        private string GetFieldValue<T>(ValidationParam param, List<T> list, FieldTypeEnum fieldType)
         {
             var parameterA = Expression.Parameter(typeof(T), "a");
-            var fieldName = GetCurrentFiedName(param, fieldType);
+            var fieldName = GetCurrentFieldName(param, fieldType);
 
             // A type with no name field yields "" for the name rather than throwing.
             if (fieldName.IsNullOrEmpty())
@@ -331,25 +316,19 @@ namespace SCM.Contract.Common.Util.Validation
             return Expression.Lambda<Func<T, string>>(Expression.Property(parameterA, typeof(T).GetProperty(fieldName)), parameterA).Compile()(list.First());
         }
 
-        private static string GetCurrentFiedName(ValidationParam param, FieldTypeEnum fieldType)
+        private static string GetCurrentFieldName(ValidationParam param, FieldTypeEnum fieldType)
         {
-            string result;
             switch (fieldType)
             {
                 case FieldTypeEnum.gid:
-                    result = param.GidFieldName;
-                    break;
+                    return param.GidFieldName;
                 case FieldTypeEnum.id:
-                    result = param.IdFildName;
-                    break;
+                    return param.IdFildName;
                 case FieldTypeEnum.name:
-                    result = param.NameFieldName;
-                    break;
+                    return param.NameFieldName;
                 default:
                     throw new NotImplementedException("不支持这种类型");
             }
-
-            return result;
         }
 
 

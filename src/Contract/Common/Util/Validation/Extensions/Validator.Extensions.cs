@@ -65,7 +65,7 @@ namespace SCM.Contract.Common.Util.Validation.Extensions
             {
                 // Writes the resolved key, and the code when present, into the argument's named
                 // properties.
-                AssingActin<T, R>(source, param, gidField, idField);
+                AssignAction<T, R>(source, param, gidField, idField);
             }
             // 新加的处理
             else if (!source.Success
@@ -86,7 +86,7 @@ namespace SCM.Contract.Common.Util.Validation.Extensions
             return source;
         }
 
-        private static void AssingActin<T, R>(ValidationResult<R> source, T param, string gidField, string idField)
+        private static void AssignAction<T, R>(ValidationResult<R> source, T param, string gidField, string idField)
         {
             var parameterA = Expression.Parameter(typeof(T), "a");
 
@@ -96,13 +96,13 @@ namespace SCM.Contract.Common.Util.Validation.Extensions
             var expression = Expression.Assign(left, right);
             if (source.IdValue.IsNotNullOrEmpty() && idField.IsNotNullOrEmpty())
             {
-                var ideleft = Expression.Property(parameterA, idField);
-                var idright = Expression.Constant(source.IdValue);
-                var ideexpression = Expression.Assign(ideleft, idright);
+                var idLeft = Expression.Property(parameterA, idField);
+                var idRight = Expression.Constant(source.IdValue);
+                var idExpression = Expression.Assign(idLeft, idRight);
 
                 // Both assignments are compiled into one block so the key and the code are set
                 // together.
-                var lam = Expression.Lambda<Action<T>>(Expression.Block(expression, ideexpression), parameterA).Compile();
+                var lam = Expression.Lambda<Action<T>>(Expression.Block(expression, idExpression), parameterA).Compile();
 
                 lam(param);
                 return;
