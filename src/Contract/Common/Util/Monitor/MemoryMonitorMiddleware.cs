@@ -32,7 +32,7 @@ namespace SCM.Contract.Common.Util.Monitor
                 var key = (string)context.Request.Query["key"];
                 if (string.IsNullOrEmpty(key) || !KeyMatches(key, _options.AuthorizationKey))
                 {
-                    context.Response.StatusCode = 401;
+                    context.Response.StatusCode = StatusCodes.Status401Unauthorized;
                     await context.Response.WriteAsync("Unauthorized");
                     return;
                 }
