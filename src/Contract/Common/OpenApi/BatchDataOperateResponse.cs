@@ -111,7 +111,7 @@ namespace SCM.Contract.Common.OpenApi
                 string primaryKey = primaryKeyList[i];
                 // Declared before the try block so that a failure row can still show the display
                 // value when it was read before the action threw.
-                object dataIdString = null;
+                object dataIdValue = null;
 
                 try
                 {
@@ -123,7 +123,7 @@ namespace SCM.Contract.Common.OpenApi
                         throw new Exception(Quantum.FrameWorkCore.WebUI.C.R("未找到数据") + "=>" + primaryKey);
                     }
 
-                    dataIdString = propertyShow.GetValue(data);
+                    dataIdValue = propertyShow.GetValue(data);
 
                     // Any exception thrown by the action is logged and recorded as a failed row,
                     // and the loop moves on. One bad item never stops the batch.
@@ -133,7 +133,7 @@ namespace SCM.Contract.Common.OpenApi
                     {
                         result = true,
                         id = primaryKey ?? "",
-                        dataId = $"{dataIdString}",
+                        dataId = $"{dataIdValue}",
                         message = "执行成功",
                     });
                 }
@@ -145,7 +145,7 @@ namespace SCM.Contract.Common.OpenApi
                     {
                         result = false,
                         id = primaryKey ?? "",
-                        dataId = $"{dataIdString}",
+                        dataId = $"{dataIdValue}",
                         message = ex.Message ?? "",
                     });
                 }

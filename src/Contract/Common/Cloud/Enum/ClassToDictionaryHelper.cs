@@ -18,9 +18,9 @@ namespace SCM.Contract.Common.Cloud.Enum
         {
             var dicResult = new Dictionary<string, string>();
             var type= typeof(T);
-            var constSqlStrs = type.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public);
+            var constFields = type.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public);
            
-            foreach (var item in constSqlStrs)
+            foreach (var item in constFields)
             {
                 // IsLiteral keeps only const fields, so static readonly fields are skipped.
                 if (item.IsLiteral && item.IsStatic)

@@ -38,15 +38,14 @@ namespace SCM.Contract.Common.Cloud.Enum
         public static Dictionary<string,string> GetAllLanguage()
         {
             Dictionary<string, string> lan = new Dictionary<string, string>();
-            var objs = typeof(EnumLanguage).GetFields(BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy);
-            foreach (var obj in objs)
+            var fields = typeof(EnumLanguage).GetFields(BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy);
+            foreach (var field in fields)
             {
                 // Only const fields qualify, so a new static readonly field here would not add a
                 // language.
-                if (obj.IsLiteral&&!obj.IsInitOnly)
+                if (field.IsLiteral&&!field.IsInitOnly)
                 {
-                    string v = (string)obj.GetValue(null);
-                    lan.Add(obj.Name, v);
+                    lan.Add(field.Name, (string)field.GetValue(null));
                 }
             }
             return lan;
