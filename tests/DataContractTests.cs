@@ -14,7 +14,7 @@ using Xunit;
 
 namespace SCM.Tests
 {
-    // J1: data contracts.
+    // Data contracts.
     public class DataContractTests
     {
         [Fact]

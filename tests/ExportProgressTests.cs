@@ -4,7 +4,7 @@ using Xunit;
 
 namespace SCM.Tests
 {
-    // J6: export progress kept in the cache.
+    // Export progress kept in the cache.
     public class ExportProgressTests
     {
         [Fact]

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace SCM.Tests
 {
-    // J8 and J9: what a host serves from this library.
+    // What a host serves from this library.
     public class HostTests
     {
         [Fact]

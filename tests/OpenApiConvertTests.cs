@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SCM.Tests
 {
-    // J3: OpenAPI conversion between outward DTOs and internal ones.
+    // OpenAPI conversion between outward DTOs and internal ones.
     public class OpenApiConvertTests
     {
         public class OutLine

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace SCM.Tests
 {
-    // J4: paging and batches.
+    // Paging and batches.
     public class PagingAndBatchTests
     {
         public class Row

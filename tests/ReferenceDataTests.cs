@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SCM.Tests
 {
-    // J7: reference-data helpers.
+    // Reference-data helpers.
     public class ReferenceDataTests
     {
         [Fact]

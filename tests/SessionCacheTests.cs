@@ -12,7 +12,7 @@ using Xunit;
 
 namespace SCM.Tests
 {
-    // J5: session, cache and copy helpers.
+    // Session, cache and copy helpers.
     public class SessionCacheTests
     {
         private const string Key = "WmsWareHouses";

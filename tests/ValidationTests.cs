@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SCM.Tests
 {
-    // J2: master-data validation through a caller's subclass of ValidationAbstract.
+    // Master-data validation through a caller's subclass of ValidationAbstract.
     public class ValidationTests
     {
         public class OwnerRow
